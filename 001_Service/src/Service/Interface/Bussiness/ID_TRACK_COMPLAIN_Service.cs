@@ -1,0 +1,16 @@
+using Model;
+using System.Linq;
+using System.Data;
+namespace Service.Interface.Bussiness
+{
+    public interface ID_TRACK_COMPLAIN_Service
+    {
+        int DeleteQuery(int id, int? allowDeletSubTable = null);
+        D_TRACK_COMPLAIN GetById(object id);
+        int Insert(D_TRACK_COMPLAIN entity);
+        DataSet QueryString(string query, string conStr);
+        DataTable QueryTable(D_TRACK_COMPLAIN entity, int? conditionName = null);
+        IQueryable<D_TRACK_COMPLAIN> Table(params string[] includeTable);
+        void Update(D_TRACK_COMPLAIN entity);
+    }
+}

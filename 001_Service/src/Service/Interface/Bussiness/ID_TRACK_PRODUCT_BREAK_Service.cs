@@ -1,0 +1,17 @@
+using Model;
+using System.Linq;
+using System.Data;
+
+namespace Service.Interface.Bussiness
+{
+    public interface ID_TRACK_PRODUCT_BREAK_Service
+    {
+        int DeleteQuery(int id, int? allowDeletSubTable = null);
+        D_TRACK_PRODUCT_BREAK GetById(object id);
+        int Insert(D_TRACK_PRODUCT_BREAK entity);
+        DataSet QueryString(string query, string conStr);
+        DataTable QueryTable(D_TRACK_PRODUCT_BREAK entity, int? conditionName = null);
+        IQueryable<D_TRACK_PRODUCT_BREAK> Table(params string[] includeTable);
+        void Update(D_TRACK_PRODUCT_BREAK entity);
+    }
+}

@@ -1,0 +1,13 @@
+namespace Service.Interface.Bussiness
+{
+    public interface ID_TRACK_PRODUCT_RECOVER_Service
+    {
+        int DeleteQuery(int id, int? allowDeletSubTable = default);
+        Model.D_TRACK_PRODUCT_RECOVER GetById(object id);
+        int Insert(Model.D_TRACK_PRODUCT_RECOVER entity);
+        System.Data.DataSet QueryString(string query, string conStr);
+        System.Data.DataTable QueryTable(Model.D_TRACK_PRODUCT_RECOVER entity, int? conditionName = default);
+        System.Linq.IQueryable<Model.D_TRACK_PRODUCT_RECOVER> Table(params string[] includeTable);
+        void Update(Model.D_TRACK_PRODUCT_RECOVER entity);
+    }
+}

@@ -1,0 +1,84 @@
+using System.Linq;
+
+using System.Collections.Generic;
+
+using System.Data;
+
+using Service.Interface.Bussiness;
+
+using Service.Interface.DAO; 
+
+using Service.Repository.DAO; 
+
+using Model;
+
+
+namespace Service.Repository.Bussiness 
+
+{
+    public class B_EXPORT_SERVICE_Service : IB_EXPORT_SERVICE_Service 
+    { 
+      IUnitOfWork _unitOfWork;
+      IB_EXPORT_SERVICE_Repository _repository;
+       
+        #region - Constructor - 
+        public B_EXPORT_SERVICE_Service()
+        { 
+            this._unitOfWork = new ApplicationConnect();
+            this._repository = new B_EXPORT_SERVICE_Repository(_unitOfWork);
+        }
+        #endregion
+
+
+        public B_EXPORT_SERVICE GetById(object id)
+        {
+            return this._repository.GetById((int)id);
+        }
+
+        public int Insert(B_EXPORT_SERVICE entity)
+        {
+            return this._repository.InsertQuery(entity);
+        }
+
+        public int Update(B_EXPORT_SERVICE entity)
+        {
+            this._repository.UpdateQuery(entity);
+            return entity.ID;
+        }
+
+        public void Delete(B_EXPORT_SERVICE entity)
+        {
+             
+            this._repository.Delete(entity);
+            this._unitOfWork.Save();
+        }
+
+		public int DeleteQuery(int id,int ? allowDeletSubTable = null)
+		{
+		    return _repository.DeleteQuery(new B_EXPORT_SERVICE(), id, new List<string>() { }, allowDeletSubTable, null);
+		}
+
+        
+        public IQueryable<B_EXPORT_SERVICE> Table(params string[] includeTable)
+        {       
+             
+            return this._repository.Table(includeTable);
+        }
+        
+        public DataSet CallStoreProcedure(string storeProcedureName, object[] parmeters, string connectionString)
+        {
+        
+            return this._repository.CallStoreProcedure(storeProcedureName, parmeters, connectionString);
+        }
+
+        public DataTable QueryTable(B_EXPORT_SERVICE entity, int? conditionName = null)
+        {
+            return this._repository.QueryTable(entity, conditionName); 
+        }
+
+
+
+
+     
+    }
+}

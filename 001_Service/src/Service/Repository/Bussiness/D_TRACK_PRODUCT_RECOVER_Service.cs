@@ -1,0 +1,87 @@
+using System.Linq; 
+using System.Data;
+using Service.Interface.Bussiness;
+using Service.Interface.DAO; 
+using Service.Repository.DAO; 
+using Model; 
+using System.Collections.Generic;
+using System.Data.SqlClient;
+namespace Service.Repository.Bussiness 
+{
+    public class D_TRACK_PRODUCT_RECOVER_Service : ID_TRACK_PRODUCT_RECOVER_Service
+    {
+        ID_TRACK_PRODUCT_RECOVER_Repository _repository;
+        IUnitOfWork _unitOfWork = new ApplicationConnect();
+
+        #region - Constructors -
+        public D_TRACK_PRODUCT_RECOVER_Service()
+        {
+            _repository = new D_TRACK_PRODUCT_RECOVER_Repository(_unitOfWork);
+        }
+        #endregion
+
+        #region - Implement IService - 
+        public int DeleteQuery(int id, int? allowDeletSubTable = null)
+        {
+            var list = new List<string>();
+			list.Add("A_PRODUCT");
+            return _repository.DeleteQuery(new D_TRACK_PRODUCT_RECOVER(), id, list, allowDeletSubTable, null);
+        }
+
+        public D_TRACK_PRODUCT_RECOVER GetById(object id)
+        {
+            return _repository.GetByIdQuery(new D_TRACK_PRODUCT_RECOVER(), (int)id);
+
+        }
+
+        public int Insert(D_TRACK_PRODUCT_RECOVER entity)
+        {
+            return _repository.InsertQuery(entity);
+        }
+
+
+        public DataSet QueryString(string query, string conStr)
+        {
+            DataSet ds = new DataSet();
+            try
+            {
+                using (SqlConnection connection = new SqlConnection(conStr))
+                {
+                    if (connection.State == ConnectionState.Closed)
+                        connection.Open();
+
+                    using (SqlCommand command = connection.CreateCommand())
+                    {
+                        command.CommandText = query;
+                        using (SqlDataAdapter apapter = new SqlDataAdapter(command))
+                        {
+                            apapter.Fill(ds);
+                        }
+                    }
+                    connection.Close();
+                }
+                return ds;
+            }
+            catch
+            {
+                return ds;
+            }
+        }
+
+        public DataTable QueryTable(D_TRACK_PRODUCT_RECOVER entity, int? conditionName = null)
+        {
+            return _repository.QueryTable(entity, conditionName);
+        }
+
+        public IQueryable<D_TRACK_PRODUCT_RECOVER> Table(params string[] includeTable)
+        {
+            return _repository.Table(includeTable);
+        }
+
+        public void Update(D_TRACK_PRODUCT_RECOVER entity)
+        {
+            _repository.UpdateQuery(entity);
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,13 @@
+using Framework;
+using Model;
+using Service.Interface.DAO;
+using System.Data.Entity;
+using System.Linq.Expressions;
+
+namespace Service.Repository.DAO
+{
+    public class B_DEBT_DETAIL_Repository : DbRepository<B_DEBT_DETAIL>, IB_DEBT_DETAIL_Repository
+    {
+        public B_DEBT_DETAIL_Repository(IUnitOfWork unitOfWork) : base(unitOfWork) { }
+    }
+}

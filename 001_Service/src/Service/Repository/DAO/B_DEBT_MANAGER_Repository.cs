@@ -1,0 +1,13 @@
+using Framework;
+using Model;
+using Service.Interface.DAO;
+using System.Data.Entity;
+using System.Linq.Expressions;
+
+namespace Service.Repository.DAO
+{
+    public class B_DEBT_MANAGER_Repository : DbRepository<B_DEBT_MANAGER>, IB_DEBT_MANAGER_Repository
+    {
+        public B_DEBT_MANAGER_Repository(IUnitOfWork unitOfWork) : base(unitOfWork) { }
+    }
+}

@@ -1,0 +1,13 @@
+using Framework;
+using Model;
+using Service.Interface.DAO;
+using System.Data.Entity;
+using System.Linq.Expressions;
+
+namespace Service.Repository.DAO
+{
+    public class B_EXPORT_MANAGE_Repository : DbRepository<B_EXPORT_MANAGE>, IB_EXPORT_MANAGE_Repository
+    {
+        public B_EXPORT_MANAGE_Repository(IUnitOfWork unitOfWork) : base(unitOfWork) { }
+    }
+}

@@ -1,0 +1,11 @@
+using Model;
+
+namespace Model.ModelCustomer
+{
+    public class BaseModel
+    {
+        public virtual void Truncate()
+        {
+        }
+    }
+}
