@@ -1,0 +1,9 @@
+using Framework;
+using Model;
+
+namespace Service.Interface.DAO
+{
+    public interface IMANAGEMENT_FINACIAL_Repository : IGenericRepository<MANAGEMENT_FINACIAL>
+    {
+    }
+}
