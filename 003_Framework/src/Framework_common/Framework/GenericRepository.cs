@@ -425,7 +425,7 @@ namespace Framework
                     }
                     else
                     {
-                        t.SetValue(entity, Convert.ToDouble(row[t.Name]), null);
+                        t.SetValue(entity, Convert.ChangeType(row[t.Name], Nullable.GetUnderlyingType(t.PropertyType) ?? t.PropertyType), null);
                     }
                 }
             }

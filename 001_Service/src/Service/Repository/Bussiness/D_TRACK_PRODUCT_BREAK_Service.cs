@@ -24,7 +24,6 @@ namespace Service.Repository.Bussiness
         public int DeleteQuery(int id, int? allowDeletSubTable = null)
         {
             var list = new List<string>();
-			list.Add("A_PRODUCT");
             return _repository.DeleteQuery(new D_TRACK_PRODUCT_BREAK(), id, list, allowDeletSubTable, null);
         }
 

@@ -23,7 +23,6 @@ namespace Service.Repository.Bussiness
         public int DeleteQuery(int id, int? allowDeletSubTable = null)
         {
             List<string> tablesParent = new List<string>();
-            tablesParent.Add("A_PRODUCT");
             return _repository.DeleteQuery(new D_TRACK_TEAMPERATURE_HUMDITY(), id, tablesParent, allowDeletSubTable, null);
         }
 

@@ -1,0 +1,161 @@
+using Model;
+using Service.Repository.Bussiness;
+using Xunit;
+
+namespace QuanLyThuocMoi.Tests
+{
+    [Collection("Database")]
+    public class CatalogTests
+    {
+        private static int NewProduct(int groupId, int positionId = 0)
+        {
+            return new A_PRODUCT_Service().Insert(new A_PRODUCT { CODE = "SP", PRODUCT_NAME = "Paracetamol", A_CATEGORY_PRODUCT_ID = groupId, A_POSITION_ID = positionId });
+        }
+
+        [Fact]
+        public void ProductGroups()
+        {
+            var service = new A_CATEGORY_PRODUCT_Service();
+            int id = service.Insert(new A_CATEGORY_PRODUCT { CATEGORY_CODE = "KS", CATEGORY_NAME = "Kháng sinh" });
+            A_CATEGORY_PRODUCT group = service.GetById(id);
+            group.NOTE = "Kê đơn";
+            service.Update(group);
+            Assert.Equal("Kê đơn", service.GetById(id).NOTE);
+            Assert.Single(service.QueryTable(new A_CATEGORY_PRODUCT { ID = 1, CATEGORY_NAME = "Kháng sinh", NOTE = "Kê đơn" }, 1).Select("ID = " + id));
+
+            int productId = NewProduct(id);
+            Assert.Equal(0, service.DeleteQuery(id));
+            Assert.NotNull(service.GetById(id));
+            Assert.Equal(1, service.DeleteQuery(id, 1));
+            Assert.Null(service.GetById(id));
+            Assert.Null(new A_PRODUCT_Service().GetByIDQuery(productId));
+        }
+
+        [Fact]
+        public void Products()
+        {
+            var service = new A_PRODUCT_Service();
+            int id = NewProduct(1);
+            A_PRODUCT product = service.GetByIDQuery(id);
+            product.DISCOUNT_PERCENT_DOCTOR = 2.5;
+            Assert.Equal(id, service.Update(product));
+            Assert.Equal(2.5, service.GetByIDQuery(id).DISCOUNT_PERCENT_DOCTOR);
+            Assert.Single(service.QueryTable(new A_PRODUCT { ID = 1, A_CATEGORY_PRODUCT_ID = 1 }, 1).Select("ID = " + id));
+
+            int priceId = new A_PRICE_Service().Insert(new A_PRICE { A_PRODUCT_ID = id, A_UNIT_ID = 1, PRICE_RETAIL = 1000 });
+            new A_PRESCRIPTION_Service().Insert(new A_PRESCRIPTION { A_PRODUCT_ID = id, QUANITY = 1 });
+            Assert.Single(service.GetForeignTable("A_PRODUCT", "A_PRICE", id).Rows);
+            Assert.Equal(0, service.Delete(id));
+
+            int importId = new B_IMPORT_Service().Insert(new B_IMPORT { A_PRODUCT_ID = id, QUANTITY = 10 });
+            Assert.Equal(0, service.DeleteQuery(id));
+            new B_IMPORT_Service().DeleteQuery(importId);
+            Assert.Equal(1, service.DeleteQuery(id));
+            Assert.Null(service.GetByIDQuery(id));
+            Assert.Null(new A_PRICE_Service().GetByIDQuery(priceId));
+            Assert.Empty(service.GetForeignTable("A_PRODUCT", "A_PRESCRIPTION", id).Rows);
+        }
+
+        [Fact]
+        public void Units()
+        {
+            var service = new A_UNIT_Service();
+            int id = service.Insert(new A_UNIT { UNIT_NAME = "Hộp" });
+            A_UNIT unit = service.GetByIDQuery(new A_UNIT(), id);
+            unit.UNIT_NAME = "Vỉ";
+            service.Update(unit);
+            Assert.Equal("Vỉ", service.GetByIDQuery(new A_UNIT(), id).UNIT_NAME);
+            Assert.Single(service.QueryTable(new A_UNIT { ID = id, UNIT_NAME = "Vỉ" }, 1).Select("ID = " + id));
+
+            new A_PRICE_Service().Insert(new A_PRICE { A_PRODUCT_ID = NewProduct(1), A_UNIT_ID = id });
+            Assert.Single(service.GetForeignTable("A_UNIT", "A_PRICE", id).Rows);
+            Assert.Equal(0, service.DeleteQuery(id));
+            Assert.Equal(1, service.DeleteQuery(id, 1));
+            Assert.Empty(service.GetForeignTable("A_UNIT", "A_PRICE", id).Rows);
+        }
+
+        [Fact]
+        public void Prices()
+        {
+            var service = new A_PRICE_Service();
+            int productId = NewProduct(1);
+            int id = service.Insert(new A_PRICE { A_PRODUCT_ID = productId, A_UNIT_ID = 1, PRICE_INPUT = 800, PRICE_RETAIL = 1000, IS_ROOT = 1 });
+            A_PRICE price = service.GetByIDQuery(id);
+            price.PRICE_RETAIL = 1200;
+            service.Update(price);
+            Assert.Equal(1200, service.GetByIDQuery(id).PRICE_RETAIL);
+            Assert.Single(service.QueryTable(new A_PRICE { ID = id, A_PRODUCT_ID = productId }, 1).Rows);
+            Assert.Single(service.GetForeignTable("A_PRODUCT", "A_PRICE", productId).Rows);
+            Assert.Equal(1, service.Delete(id));
+            Assert.Null(service.GetByIDQuery(id));
+        }
+
+        [Fact]
+        public void ShelfPositions()
+        {
+            var service = new A_POSITION_Service();
+            int id = service.Insert(new A_POSITION { POSITION_NAME = "Kệ A" });
+            A_POSITION position = service.GetById(id);
+            position.NOTE = "Tầng 1";
+            service.Update(position);
+            Assert.Equal("Tầng 1", service.GetById(id).NOTE);
+            Assert.Single(service.QueryTable(new A_POSITION { ID = id, POSITION_NAME = "Kệ A" }, 1).Select("ID = " + id));
+
+            int productId = NewProduct(1, id);
+            Assert.Equal(0, service.DeleteQuery(id));
+            new A_PRODUCT_Service().DeleteQuery(productId);
+            Assert.Equal(1, service.DeleteQuery(id));
+            Assert.Null(service.GetById(id));
+        }
+
+        [Fact]
+        public void Providers()
+        {
+            var service = new A_PROVIDER_Service();
+            int id = service.Insert(new A_PROVIDER { PROVIDER_NAME = "Dược Hậu Giang", PHONE = "0292" });
+            A_PROVIDER provider = service.GetByIDQuery(id);
+            provider.ADDRESS = "Cần Thơ";
+            Assert.Equal(id, service.Update(provider));
+            Assert.Equal("Cần Thơ", service.GetByIDQuery(id).ADDRESS);
+            Assert.Single(service.QueryTable(new A_PROVIDER { ID = id, ADDRESS = "Thơ" }, 1).Select("ID = " + id));
+        }
+
+        [Fact]
+        public void Customers()
+        {
+            var service = new A_CUSTOMER_Service();
+            int id = service.Insert(new A_CUSTOMER { CUSTOMER_NAME = "Nguyễn Văn A", SEX = 1 });
+            A_CUSTOMER customer = service.GetByIDQuery(id);
+            customer.PHONE = "0901";
+            Assert.Equal(id, service.Update(customer));
+            Assert.Equal("0901", service.GetByIDQuery(id).PHONE);
+            Assert.Single(service.QueryTable(new A_CUSTOMER { ID = id, CUSTOMER_NAME = "Văn A" }, 1).Select("ID = " + id));
+        }
+
+        [Fact]
+        public void Doctors()
+        {
+            var service = new A_DOCTOR_Service();
+            int id = service.Insert(new A_DOCTOR { DOCTOR_NAME = "BS Trần B" });
+            A_DOCTOR doctor = service.GetByIDQuery(id);
+            doctor.TEN_KHOA = "Nhi";
+            Assert.Equal(id, service.Update(doctor));
+            Assert.Equal("Nhi", service.GetByIDQuery(id).TEN_KHOA);
+            Assert.Single(service.QueryTable(new A_DOCTOR { ID = id, TEN_KHOA = "Nhi" }, 1).Select("ID = " + id));
+        }
+
+        [Fact]
+        public void UsageInstructions()
+        {
+            var service = new A_INSTRUCTION_Service();
+            int id = service.Insert(new A_INSTRUCTION { NOTE_INSTRUCTION = "Uống sau ăn" });
+            A_INSTRUCTION instruction = service.GetByIDQuery(id);
+            instruction.NOTE_INSTRUCTION = "Uống trước ăn";
+            service.Update(instruction);
+            Assert.Equal("Uống trước ăn", service.GetByIDQuery(id).NOTE_INSTRUCTION);
+            Assert.Single(service.QueryTable(new A_INSTRUCTION { ID = id, NOTE_INSTRUCTION = "trước" }, 1).Select("ID = " + id));
+            Assert.Equal(1, service.DeleteQuery(id));
+            Assert.Null(service.GetByIDQuery(id));
+        }
+    }
+}

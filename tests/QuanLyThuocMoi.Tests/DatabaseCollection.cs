@@ -1,0 +1,9 @@
+using Xunit;
+
+namespace QuanLyThuocMoi.Tests
+{
+    [CollectionDefinition("Database")]
+    public class DatabaseCollection : ICollectionFixture<DatabaseFixture>
+    {
+    }
+}
