@@ -272,6 +272,7 @@ namespace SqlServer
                 }
                 catch (Exception e) when (e is SqliteException || e is FormatException || e is InvalidOperationException)
                 {
+                    Console.Error.WriteLine(e.Message + Environment.NewLine + "  in: " + statement);
                     response.Error(e.Message);
                     response.Done(doneToken, TdsWriter.DoneError, 0);
                     return false;

@@ -1,3 +1,4 @@
+using System.Linq;
 using Model;
 using Service.Repository.Bussiness;
 using Xunit;
@@ -22,6 +23,7 @@ namespace QuanLyThuocMoi.Tests
             service.Update(group);
             Assert.Equal("Kê đơn", service.GetById(id).NOTE);
             Assert.Single(service.QueryTable(new A_CATEGORY_PRODUCT { ID = 1, CATEGORY_NAME = "Kháng sinh", NOTE = "Kê đơn" }, 1).Select("ID = " + id));
+            Assert.Equal("Kê đơn", service.Table().Where(c => c.ID == id).Single().NOTE);
 
             int productId = NewProduct(id);
             Assert.Equal(0, service.DeleteQuery(id));
@@ -35,19 +37,28 @@ namespace QuanLyThuocMoi.Tests
         public void Products()
         {
             var service = new A_PRODUCT_Service();
-            int id = NewProduct(1);
+            int groupId = new A_CATEGORY_PRODUCT_Service().Insert(new A_CATEGORY_PRODUCT { CATEGORY_NAME = "Giảm đau" });
+            int unitId = new A_UNIT_Service().Insert(new A_UNIT { UNIT_NAME = "Viên" });
+            int id = NewProduct(groupId);
             A_PRODUCT product = service.GetByIDQuery(id);
             product.DISCOUNT_PERCENT_DOCTOR = 2.5;
             Assert.Equal(id, service.Update(product));
             Assert.Equal(2.5, service.GetByIDQuery(id).DISCOUNT_PERCENT_DOCTOR);
-            Assert.Single(service.QueryTable(new A_PRODUCT { ID = 1, A_CATEGORY_PRODUCT_ID = 1 }, 1).Select("ID = " + id));
+            Assert.Single(service.QueryTable(new A_PRODUCT { ID = 1, A_CATEGORY_PRODUCT_ID = groupId }, 1).Select("ID = " + id));
+            Assert.Single(service.Table().Where(p => p.A_CATEGORY_PRODUCT_ID == groupId && p.DISCOUNT_PERCENT_DOCTOR > 2).ToList());
 
-            int priceId = new A_PRICE_Service().Insert(new A_PRICE { A_PRODUCT_ID = id, A_UNIT_ID = 1, PRICE_RETAIL = 1000 });
+            int priceId = new A_PRICE_Service().Insert(new A_PRICE { A_PRODUCT_ID = id, A_UNIT_ID = unitId, PRICE_RETAIL = 1000 });
             new A_PRESCRIPTION_Service().Insert(new A_PRESCRIPTION { A_PRODUCT_ID = id, QUANITY = 1 });
             Assert.Single(service.GetForeignTable("A_PRODUCT", "A_PRICE", id).Rows);
             Assert.Equal(0, service.Delete(id));
 
             int importId = new B_IMPORT_Service().Insert(new B_IMPORT { A_PRODUCT_ID = id, QUANTITY = 10 });
+            A_PRODUCT loaded = new A_PRODUCT_Service().GetById(id);
+            Assert.Equal("Viên", loaded.A_PRICE.Single().A_UNIT.UNIT_NAME);
+            Assert.Equal(10, loaded.B_IMPORT.Single().QUANTITY);
+            Assert.Empty(loaded.B_EXPORT);
+            Assert.Equal("Giảm đau", loaded.A_CATEGORY_PRODUCT.CATEGORY_NAME);
+
             Assert.Equal(0, service.DeleteQuery(id));
             new B_IMPORT_Service().DeleteQuery(importId);
             Assert.Equal(1, service.DeleteQuery(id));
@@ -68,7 +79,13 @@ namespace QuanLyThuocMoi.Tests
             Assert.Single(service.QueryTable(new A_UNIT { ID = id, UNIT_NAME = "Vỉ" }, 1).Select("ID = " + id));
 
             new A_PRICE_Service().Insert(new A_PRICE { A_PRODUCT_ID = NewProduct(1), A_UNIT_ID = id });
+            new B_IMPORT_Service().Insert(new B_IMPORT { A_UNIT_ID = id, QUANTITY = 4 });
             Assert.Single(service.GetForeignTable("A_UNIT", "A_PRICE", id).Rows);
+            A_UNIT loaded = new A_UNIT_Service().GetById(id);
+            Assert.Single(loaded.A_PRICE);
+            Assert.Single(loaded.B_IMPORT);
+            Assert.Empty(loaded.B_EXPORT);
+            Assert.Single(service.Table().Where(u => u.UNIT_NAME == "Vỉ" && u.ID == id).ToList());
             Assert.Equal(0, service.DeleteQuery(id));
             Assert.Equal(1, service.DeleteQuery(id, 1));
             Assert.Empty(service.GetForeignTable("A_UNIT", "A_PRICE", id).Rows);
@@ -86,6 +103,11 @@ namespace QuanLyThuocMoi.Tests
             Assert.Equal(1200, service.GetByIDQuery(id).PRICE_RETAIL);
             Assert.Single(service.QueryTable(new A_PRICE { ID = id, A_PRODUCT_ID = productId }, 1).Rows);
             Assert.Single(service.GetForeignTable("A_PRODUCT", "A_PRICE", productId).Rows);
+            int unitId = new A_UNIT_Service().Insert(new A_UNIT { UNIT_NAME = "Tuýp" });
+            price.A_UNIT_ID = unitId;
+            service.Update(price);
+            Assert.Equal("Tuýp", new A_PRICE_Service().GetById(id).A_UNIT.UNIT_NAME);
+            Assert.Single(service.Table().Where(p => p.A_PRODUCT_ID == productId).ToList());
             Assert.Equal(1, service.Delete(id));
             Assert.Null(service.GetByIDQuery(id));
         }
@@ -106,6 +128,11 @@ namespace QuanLyThuocMoi.Tests
             new A_PRODUCT_Service().DeleteQuery(productId);
             Assert.Equal(1, service.DeleteQuery(id));
             Assert.Null(service.GetById(id));
+
+            int otherId = service.Insert(new A_POSITION { POSITION_NAME = "Kệ B" });
+            A_POSITION shelf = service.Table().Where(p => p.POSITION_NAME == "Kệ B" && p.ID == otherId).Single();
+            service.Delete(shelf);
+            Assert.Null(service.GetById(otherId));
         }
 
         [Fact]
@@ -118,6 +145,14 @@ namespace QuanLyThuocMoi.Tests
             Assert.Equal(id, service.Update(provider));
             Assert.Equal("Cần Thơ", service.GetByIDQuery(id).ADDRESS);
             Assert.Single(service.QueryTable(new A_PROVIDER { ID = id, ADDRESS = "Thơ" }, 1).Select("ID = " + id));
+            Assert.Single(service.Table().Where(x => x.ID == id).ToList());
+
+            int childId = new B_IMPORT_MANAGE_Service().Insert(new B_IMPORT_MANAGE { A_PROVIDER_ID = id });
+            Assert.Equal(childId, new A_PROVIDER_Service().GetById(id).B_IMPORT_MANAGE.Single().ID);
+            new B_IMPORT_MANAGE_Service().Delete(new B_IMPORT_MANAGE_Service().GetById(childId));
+            var emptied = new A_PROVIDER_Service();
+            emptied.Delete(emptied.GetById(id));
+            Assert.Null(service.GetByIDQuery(id));
         }
 
         [Fact]
@@ -130,6 +165,14 @@ namespace QuanLyThuocMoi.Tests
             Assert.Equal(id, service.Update(customer));
             Assert.Equal("0901", service.GetByIDQuery(id).PHONE);
             Assert.Single(service.QueryTable(new A_CUSTOMER { ID = id, CUSTOMER_NAME = "Văn A" }, 1).Select("ID = " + id));
+            Assert.Single(service.Table().Where(x => x.ID == id).ToList());
+
+            int childId = new B_EXPORT_MANAGE_Service().Insert(new B_EXPORT_MANAGE { A_CUSTOMER_ID = id });
+            Assert.Equal(childId, new A_CUSTOMER_Service().GetById(id).B_EXPORT_MANAGE.Single().ID);
+            new B_EXPORT_MANAGE_Service().Delete(new B_EXPORT_MANAGE_Service().GetById(childId));
+            var emptied = new A_CUSTOMER_Service();
+            emptied.Delete(emptied.GetById(id));
+            Assert.Null(service.GetByIDQuery(id));
         }
 
         [Fact]
@@ -142,6 +185,14 @@ namespace QuanLyThuocMoi.Tests
             Assert.Equal(id, service.Update(doctor));
             Assert.Equal("Nhi", service.GetByIDQuery(id).TEN_KHOA);
             Assert.Single(service.QueryTable(new A_DOCTOR { ID = id, TEN_KHOA = "Nhi" }, 1).Select("ID = " + id));
+            Assert.Single(service.Table().Where(x => x.ID == id).ToList());
+
+            int childId = new B_EXPORT_MANAGE_Service().Insert(new B_EXPORT_MANAGE { A_DOCTOR_ID = id });
+            Assert.Equal(childId, new A_DOCTOR_Service().GetById(id).B_EXPORT_MANAGE.Single().ID);
+            new B_EXPORT_MANAGE_Service().Delete(new B_EXPORT_MANAGE_Service().GetById(childId));
+            var emptied = new A_DOCTOR_Service();
+            emptied.Delete(emptied.GetById(id));
+            Assert.Null(service.GetByIDQuery(id));
         }
 
         [Fact]
@@ -154,6 +205,7 @@ namespace QuanLyThuocMoi.Tests
             service.Update(instruction);
             Assert.Equal("Uống trước ăn", service.GetByIDQuery(id).NOTE_INSTRUCTION);
             Assert.Single(service.QueryTable(new A_INSTRUCTION { ID = id, NOTE_INSTRUCTION = "trước" }, 1).Select("ID = " + id));
+            Assert.Single(service.Table().Where(i => i.NOTE_INSTRUCTION.Contains("trước") && i.ID == id).ToList());
             Assert.Equal(1, service.DeleteQuery(id));
             Assert.Null(service.GetByIDQuery(id));
         }

@@ -1,6 +1,7 @@
 using System;
 using System.Configuration;
 using System.Data;
+using System.Linq;
 using Model;
 using Service.Repository.Bussiness;
 using Xunit;
@@ -22,6 +23,7 @@ namespace QuanLyThuocMoi.Tests
             service.Update(month);
             Assert.True(service.GetById(id).DAY_3);
             Assert.Single(service.QueryTable(new D_TRACK_CLEAN_TOILET { ID = id, YEAR = 2026, MONTH = 12 }, 1).Select("ID = " + id));
+            Assert.Single(service.Table().Where(m => m.ID == id && m.DAY_1 == true && m.DAY_3 == true).ToList());
 
             DataSet both = service.QueryString("SELECT * FROM D_TRACK_CLEAN_TOILET WHERE ID = " + id + "; SELECT COUNT(*) FROM D_TRAINING",
                 ConfigurationManager.AppSettings["ConnectionString"]);
@@ -94,6 +96,7 @@ namespace QuanLyThuocMoi.Tests
             service.Update(user);
             Assert.Equal("Ca sáng", service.GetById(id).NOTE);
             Assert.Single(service.QueryTable(new S_USER { ID = id, USER_NAME = "thungan" }, 1).Select("ID = " + id));
+            Assert.Single(service.Table().Where(u => u.USER_NAME == "thungan" && u.ID == id).ToList());
             service.Delete(service.GetById(id));
             Assert.Equal(1, service.GetById(id).IS_DELETE);
         }
@@ -115,6 +118,12 @@ namespace QuanLyThuocMoi.Tests
             Assert.Equal(99, userRoles.GetById(userRoleId).S_USER_ID);
             Assert.Equal(1, userRoles.Delete(userRoleId));
             Assert.Null(userRoles.GetById(userRoleId));
+
+            userRoles.Insert(new S_USER_ROLE { S_USER_ID = 98, S_ROLE_ID = roleId });
+            userRoles.Delete(userRoles.Table().Single(x => x.S_ROLE_ID == roleId));
+            roles.Delete(roles.Table().Where(r => r.ROLE_NAME == "BAN_HANG_ROLE").Single());
+            Assert.Null(roles.GetById(roleId));
+            Assert.Empty(userRoles.QueryTable(new S_USER_ROLE { ID = 1, S_ROLE_ID = roleId }, 1).Rows);
         }
 
         [Fact]
@@ -127,6 +136,7 @@ namespace QuanLyThuocMoi.Tests
             service.Update(record);
             Assert.Equal("0283", service.GetById(id).PHONE);
             Assert.Single(service.QueryTable(new COPY_RIGHT_REALSE { ID = id, USE_PRODUCT = "An Bình" }, 1).Select("ID = " + id));
+            Assert.Single(service.Table().Where(r => r.PHONE == "0283" && r.ID == id).ToList());
         }
     }
 }

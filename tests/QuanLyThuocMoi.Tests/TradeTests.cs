@@ -1,6 +1,7 @@
 using System.Configuration;
 using System.Data;
 using System.Data.SqlClient;
+using System.Linq;
 using Model;
 using Service.Repository.Bussiness;
 using Xunit;
@@ -44,6 +45,13 @@ namespace QuanLyThuocMoi.Tests
             Assert.Equal(1, lines.DeleteQuery(lineId));
             Assert.Equal(1, headers.DeleteQuery(id));
             Assert.Null(headers.GetById(id));
+
+            int otherId = headers.Insert(new A_PRESCRIPTION_MANAGE { PRESCRIPTION = "Ho" });
+            int otherLineId = lines.Insert(new A_PRESCRIPTION { A_PRESCRIPTION_MANAGE_ID = otherId, QUANITY = 1 });
+            lines.Delete(lines.Table().Single(l => l.A_PRESCRIPTION_MANAGE_ID == otherId));
+            headers.Delete(headers.Table().Where(h => h.PRESCRIPTION == "Ho" && h.ID == otherId).Single());
+            Assert.Null(lines.GetById(otherLineId));
+            Assert.Null(headers.GetById(otherId));
         }
 
         [Fact]
@@ -73,6 +81,10 @@ namespace QuanLyThuocMoi.Tests
             lines.Insert(new B_IMPORT { B_IMPORT_MANAGE_ID = id, QUANTITY = 30 });
             DataSet stock = lines.CallStoreProcedure("STOCK_OF_RECEIPT", new object[] { new SqlParameter("@receiptId", id) }, ConnectionString);
             Assert.Equal(30, stock.Tables[0].Rows[0]["TOTAL"]);
+
+            lines.Delete(lines.Table().Single(l => l.B_IMPORT_MANAGE_ID == id));
+            receipts.Delete(receipts.Table().Where(r => r.VOTE_NUMBER == "PN001" && r.ID == id).Single());
+            Assert.Null(receipts.GetById(id));
         }
 
         [Fact]
@@ -89,10 +101,27 @@ namespace QuanLyThuocMoi.Tests
             int lineId = new B_EXPORT_Service().Insert(new B_EXPORT { B_EXPORT_MANAGE_ID = id, A_PRODUCT_ID = 1, QUANTITY = 3, PRICE = 10000 });
             int serviceId = new B_EXPORT_SERVICE_Service().Insert(new B_EXPORT_SERVICE { B_EXPORT_MANAGE_ID = id, QUANTITY = 1, PRICE = 5000 });
             Assert.Single(sales.GetForeignTable("B_EXPORT_MANAGE", "B_EXPORT", id).Rows);
+            int importId = new B_IMPORT_Service().Insert(new B_IMPORT { NUMBER_BATCH = "L09", QUANTITY = 9 });
+            var exportLines = new B_EXPORT_Service();
+            B_EXPORT exportLine = exportLines.GetById(lineId);
+            exportLine.B_IMPORT_ID = importId;
+            exportLines.Update(exportLine);
+            Assert.Equal("L09", new B_EXPORT_Service().GetById(lineId).B_IMPORT.NUMBER_BATCH);
+            Assert.Equal(5000, new B_EXPORT_SERVICE_Service().GetById(serviceId).PRICE);
             Assert.Single(new B_EXPORT_SERVICE_Service().QueryTable(new B_EXPORT_SERVICE { ID = serviceId, B_EXPORT_MANAGE_ID = id }, 1).Rows);
             Assert.Equal(1, new B_EXPORT_SERVICE_Service().DeleteQuery(serviceId));
             Assert.Equal(1, new B_EXPORT_Service().DeleteQuery(lineId));
             Assert.Empty(sales.GetForeignTable("B_EXPORT_MANAGE", "B_EXPORT", id).Rows);
+
+            int otherLineId = exportLines.Insert(new B_EXPORT { B_EXPORT_MANAGE_ID = id, QUANTITY = 1 });
+            int otherServiceId = new B_EXPORT_SERVICE_Service().Insert(new B_EXPORT_SERVICE { B_EXPORT_MANAGE_ID = id });
+            var remaining = new B_EXPORT_Service();
+            remaining.Delete(remaining.GetById(otherLineId));
+            var services = new B_EXPORT_SERVICE_Service();
+            services.Delete(services.Table().Single(x => x.ID == otherServiceId));
+            sales.Delete(sales.Table().Where(x => x.VOTE_NUMBER == "HD001" && x.ID == id).Single());
+            Assert.Null(sales.GetById(id));
+            Assert.Empty(services.QueryTable(new B_EXPORT_SERVICE { ID = 1, B_EXPORT_MANAGE_ID = id }, 1).Rows);
         }
 
         [Fact]
@@ -110,10 +139,20 @@ namespace QuanLyThuocMoi.Tests
             var details = new B_DEBT_DETAIL_Service();
             int detailId = details.Insert(new B_DEBT_DETAIL { B_DEBT_ID = debtId, PRICE = 200000 });
             Assert.Single(managers.GetForeignTable("B_DEBT", "B_DEBT_DETAIL", debtId).Rows);
+            Assert.Equal(3000000000L, new B_DEBT_MANAGER_Service().GetById(managerId).TOTAL_PRICE);
+            Assert.Equal(200000, new B_DEBT_DETAIL_Service().GetById(detailId).PRICE);
+            Assert.Single(details.Table().Where(d => d.B_DEBT_ID == debtId).ToList());
             Assert.Single(details.QueryTable(new B_DEBT_DETAIL { ID = detailId, B_DEBT_ID = debtId }, 1).Rows);
             Assert.Equal(1, details.Delete(detailId));
             Assert.Equal(1, managers.Delete(managerId));
             Assert.Null(managers.GetByIDQuery(managerId));
+
+            var debts = new B_DEBT_Service();
+            int otherDetailId = details.Insert(new B_DEBT_DETAIL { B_DEBT_ID = debtId });
+            var otherDetails = new B_DEBT_DETAIL_Service();
+            otherDetails.Delete(otherDetails.GetById(otherDetailId));
+            debts.Delete(debts.GetById(debtId));
+            Assert.Empty(debts.QueryTable(new B_DEBT { ID = 1, VOTE_NUMBER = "CN001" }, 1).Rows);
         }
 
         [Fact]
@@ -130,7 +169,15 @@ namespace QuanLyThuocMoi.Tests
             int lineId = lines.Insert(new B_PLAN_PRODUCT { B_MANAGE_PLAN_PRODUCT_ID = id, A_PRODUCT_ID = 1, QUANTITY = 50 });
             Assert.Single(plans.GetForeignTable("B_MANAGE_PLAN_PRODUCT", "B_PLAN_PRODUCT", id).Rows);
             Assert.Single(lines.QueryTable(new B_PLAN_PRODUCT { ID = lineId, B_MANAGE_PLAN_PRODUCT_ID = id }, 1).Rows);
+            Assert.Equal(50, new B_PLAN_PRODUCT_Service().GetById(lineId).QUANTITY);
             Assert.Equal(1, lines.DeleteQuery(lineId));
+            Assert.Empty(plans.GetForeignTable("B_MANAGE_PLAN_PRODUCT", "B_PLAN_PRODUCT", id).Rows);
+
+            int otherLineId = lines.Insert(new B_PLAN_PRODUCT { B_MANAGE_PLAN_PRODUCT_ID = id });
+            var otherLines = new B_PLAN_PRODUCT_Service();
+            otherLines.Delete(otherLines.GetById(otherLineId));
+            plans.Delete(plans.Table().Where(x => x.CONTENT_PLAN == "Nhập tháng 1" && x.ID == id).Single());
+            Assert.Null(plans.GetById(id));
             Assert.Empty(plans.GetForeignTable("B_MANAGE_PLAN_PRODUCT", "B_PLAN_PRODUCT", id).Rows);
         }
     }

@@ -20,5 +20,6 @@ namespace Model
         public string TAX_CODE { get; set; }
         public int IS_INTERNAL { get; set; }
         public int IS_NATIONAL { get; set; }
+        public virtual System.Collections.Generic.ICollection<B_EXPORT_MANAGE> B_EXPORT_MANAGE { get; set; }
     }
 }

@@ -11,5 +11,6 @@ namespace Model
         public string NOTE { get; set; }
         public string TEN_KHOA { get; set; }
         public string CO_SO_KCB { get; set; }
+        public virtual System.Collections.Generic.ICollection<B_EXPORT_MANAGE> B_EXPORT_MANAGE { get; set; }
     }
 }

@@ -15,5 +15,6 @@ namespace Model
         public int A_PRODUCT_ID { get; set; }
         public int A_UNIT_ID { get; set; }
         public string UNIT_NAME { get; set; }
+        public virtual A_UNIT A_UNIT { get; set; }
     }
 }

@@ -26,5 +26,9 @@ namespace Model
         public string COUNTRY_MANUFACTURE { get; set; }
         public int IS_PUBLISH_PRODUCT { get; set; }
         public double DISCOUNT_PERCENT_EMPLOYEE { get; set; }
+        public virtual System.Collections.Generic.ICollection<B_EXPORT> B_EXPORT { get; set; }
+        public virtual System.Collections.Generic.ICollection<B_IMPORT> B_IMPORT { get; set; }
+        public virtual System.Collections.Generic.ICollection<A_PRICE> A_PRICE { get; set; }
+        public virtual A_CATEGORY_PRODUCT A_CATEGORY_PRODUCT { get; set; }
     }
 }

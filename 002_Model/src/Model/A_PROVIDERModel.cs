@@ -15,5 +15,6 @@ namespace Model
         public string TAX_CODE { get; set; }
         public int IS_INTERNAL { get; set; }
         public int IS_NATIONAL { get; set; }
+        public virtual System.Collections.Generic.ICollection<B_IMPORT_MANAGE> B_IMPORT_MANAGE { get; set; }
     }
 }

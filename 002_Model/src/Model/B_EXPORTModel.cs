@@ -21,5 +21,6 @@ namespace Model
         public double PRICE_BY_POINT { get; set; }
         public double VAT_PRICE { get; set; }
         public double VAT_PERCENT { get; set; }
+        public virtual B_IMPORT B_IMPORT { get; set; }
     }
 }

@@ -32,7 +32,7 @@ namespace Service.Repository.Bussiness
 
         public B_DEBT_MANAGER GetById(object id)
         {
-            return this._repository.GetById(id, "A_UNIT");
+            return this._repository.GetById(id);
         }
          public B_DEBT_MANAGER GetByIDQuery(int id)
          {

@@ -32,7 +32,7 @@ namespace Service.Repository.Bussiness
 
         public B_PLAN_PRODUCT GetById(object id)
         {
-            return this._repository.GetById((int)id,"B_IMPORT");
+            return this._repository.GetById((int)id);
         }
 
         public int Insert(B_PLAN_PRODUCT entity)
