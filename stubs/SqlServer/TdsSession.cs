@@ -44,18 +44,23 @@ namespace SqlServer
                 while ((payload = ReadMessage(out type)) != null)
                 {
                     var response = new TdsWriter();
-                    switch (type)
+                    try
                     {
-                        case 18: PreLogin(response); break;
-                        case 16: Login(payload, response); break;
-                        case 1: Batch(payload, response); break;
-                        case 3: Rpc(payload, response); break;
-                        case 14: TransactionRequest(payload, response); break;
-                        case 6: response.Done(TdsWriter.DoneToken, TdsWriter.DoneAttention, 0); break;
-                        default:
-                            response.Error("Packet type " + type + " is not supported.");
-                            response.Done(TdsWriter.DoneToken, TdsWriter.DoneError, 0);
-                            break;
+                        switch (type)
+                        {
+                            case 18: PreLogin(response); break;
+                            case 16: Login(payload, response); break;
+                            case 1: Batch(payload, response); break;
+                            case 3: Rpc(payload, response); break;
+                            case 14: TransactionRequest(payload, response); break;
+                            case 6: response.Done(TdsWriter.DoneToken, TdsWriter.DoneAttention, 0); break;
+                            default: throw new NotSupportedException("Packet type " + type + " is not supported.");
+                        }
+                    }
+                    catch (NotSupportedException e)
+                    {
+                        response.Error(e.Message);
+                        response.Done(TdsWriter.DoneToken, TdsWriter.DoneError, 0);
                     }
                     response.Send(stream, 4, packetSize, sessionId);
                 }
