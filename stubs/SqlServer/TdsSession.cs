@@ -39,6 +39,7 @@ namespace SqlServer
                 stream = client.GetStream();
                 database = new SqliteConnection(connectionString);
                 database.Open();
+                RunText("PRAGMA foreign_keys = ON");
                 byte type;
                 byte[] payload;
                 while ((payload = ReadMessage(out type)) != null)

@@ -1,3 +1,5 @@
+using System.Configuration;
+using System.Data.SqlClient;
 using System.Linq;
 using Model;
 using Service.Repository.Bussiness;
@@ -89,6 +91,18 @@ namespace QuanLyThuocMoi.Tests
             Assert.Equal(0, service.DeleteQuery(id));
             Assert.Equal(1, service.DeleteQuery(id, 1));
             Assert.Empty(service.GetForeignTable("A_UNIT", "A_PRICE", id).Rows);
+
+            // A unit that another table's foreign key holds: the refused delete keeps its prices.
+            int usedId = service.Insert(new A_UNIT { UNIT_NAME = "Lọ" });
+            new A_PRICE_Service().Insert(new A_PRICE { A_PRODUCT_ID = NewProduct(1), A_UNIT_ID = usedId });
+            using (var connection = new SqlConnection(ConfigurationManager.AppSettings["ConnectionString"]))
+            using (var command = new SqlCommand("CREATE TABLE A_UNIT_USE (ID int PRIMARY KEY, A_UNIT_ID int REFERENCES A_UNIT (ID)); INSERT INTO A_UNIT_USE VALUES (1, " + usedId + ")", connection))
+            {
+                connection.Open();
+                command.ExecuteNonQuery();
+            }
+            Assert.Throws<SqlException>(() => service.DeleteQuery(usedId, 1));
+            Assert.Single(service.GetForeignTable("A_UNIT", "A_PRICE", usedId).Rows);
         }
 
         [Fact]

@@ -45,7 +45,7 @@ namespace QuanLyThuocMoi.Tests
             Assert.Equal("Chai", result.Tables[0].Rows[0]["UNIT_NAME"]);
             Assert.Equal(result.Tables[0].Rows.Count, result.Tables[1].Rows[0]["TOTAL"]);
 
-            Assert.Empty(service.CallStoreProcedure("NO_SUCH_PROCEDURE", new object[0], ConnectionString).Tables);
+            Assert.Throws<SqlException>(() => service.CallStoreProcedure("NO_SUCH_PROCEDURE", new object[0], ConnectionString));
         }
 
         [Fact]
@@ -55,7 +55,7 @@ namespace QuanLyThuocMoi.Tests
             int id = service.Insert(new A_PRODUCT { PRODUCT_NAME = "Vitamin C" });
             DataTable table = service.QueryString("SELECT PRODUCT_NAME FROM A_PRODUCT WHERE ID = " + id, ConnectionString);
             Assert.Equal("Vitamin C", table.Rows[0][0]);
-            Assert.Empty(service.QueryString("SELECT NO_SUCH_COLUMN FROM A_PRODUCT", ConnectionString).Rows);
+            Assert.Throws<SqlException>(() => service.QueryString("SELECT NO_SUCH_COLUMN FROM A_PRODUCT", ConnectionString));
         }
     }
 }

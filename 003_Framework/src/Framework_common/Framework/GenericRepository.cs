@@ -149,8 +149,7 @@ namespace Framework
                 else if (t.PropertyType.FullName == "System.DateTime")
                 {
                     DateTime dt = Convert.ToDateTime(t.GetValue(entity, null).ToString());
-                    string date_string = dt.Month.ToString() + "/" + dt.Day.ToString() + "/" + dt.Year.ToString() + " "
-                                        + dt.Hour.ToString() + ":" + dt.Minute.ToString() + ":" + dt.Second.ToString();
+                    string date_string = dt.ToString("yyyyMMdd HH:mm:ss");
                     query += t.Name + "='" + date_string + "'";
                 }
                 else if (t.PropertyType.FullName == "System.Int32")
@@ -297,7 +296,7 @@ namespace Framework
             }
             catch (Exception)
             {
-                return dataSet;
+                throw;
             }
         }
 
@@ -370,7 +369,7 @@ namespace Framework
             }
             catch
             {
-                return dataTable;
+                throw;
             }
         }
 
@@ -396,11 +395,11 @@ namespace Framework
                     }
                     conn.Close();
                 }
-                return ConvertDataRowToEntity(dataTable.Rows[0], entity);
+                return dataTable.Rows.Count > 0 ? ConvertDataRowToEntity(dataTable.Rows[0], entity) : null;
             }
             catch
             {
-                return null;
+                throw;
             }
         }
 
@@ -442,8 +441,10 @@ namespace Framework
                     conn.Open();
                 }
 
+                using (SqlTransaction transaction = conn.BeginTransaction())
                 using (SqlCommand cmd = conn.CreateCommand())
                 {
+                    cmd.Transaction = transaction;
                     foreach (var item in table)
                     {
                         if (allowDeletSubTable == null)
@@ -472,6 +473,7 @@ namespace Framework
                     }
                     cmd.CommandText = query;
                     cmd.ExecuteNonQuery();
+                    transaction.Commit();
                 }
                 conn.Close();
             }
@@ -504,7 +506,7 @@ namespace Framework
             }
             catch
             {
-                return null;
+                throw;
             }
         }
 
@@ -533,7 +535,7 @@ namespace Framework
             }
             catch
             {
-                return dataTable;
+                throw;
             }
         }
     }
