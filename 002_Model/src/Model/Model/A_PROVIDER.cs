@@ -13,7 +13,7 @@ namespace Model
         public string CODE { get; set; }
 
 
-        [StringLengthValidator(0, 500, MessageTemplate = "Tên nhà cung cấp không được để trống")]
+        [StringLengthValidator(1, 500, MessageTemplate = "Tên nhà cung cấp không được để trống")]
         public string PROVIDER_NAME { get; set; }
 
 
