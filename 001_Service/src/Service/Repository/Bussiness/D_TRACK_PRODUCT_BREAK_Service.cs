@@ -63,7 +63,7 @@ namespace Service.Repository.Bussiness
             }
             catch
             {
-                return ds;
+                throw;
             }
         }
 

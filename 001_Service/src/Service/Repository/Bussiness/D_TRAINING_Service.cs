@@ -58,7 +58,7 @@ namespace Service.Repository.Bussiness
             }
             catch
             {
-                return ds;
+                throw;
             }
         }
 
