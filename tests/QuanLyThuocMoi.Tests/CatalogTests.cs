@@ -92,7 +92,7 @@ namespace QuanLyThuocMoi.Tests
             Assert.Equal(1, service.DeleteQuery(id, 1));
             Assert.Empty(service.GetForeignTable("A_UNIT", "A_PRICE", id).Rows);
 
-            // A unit that another table's foreign key holds: the refused delete keeps its prices.
+            // A unit that another table's foreign key holds: the delete fails as a whole and keeps its prices.
             int usedId = service.Insert(new A_UNIT { UNIT_NAME = "Lọ" });
             new A_PRICE_Service().Insert(new A_PRICE { A_PRODUCT_ID = NewProduct(1), A_UNIT_ID = usedId });
             using (var connection = new SqlConnection(ConfigurationManager.AppSettings["ConnectionString"]))
