@@ -1,6 +1,6 @@
 namespace Model
 {
-    [System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(B_IMPORT_MANAGE_METADATE))]
+    [System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(B_IMPORT_MANAGE_METADATA))]
     public class B_IMPORT_MANAGE
     {
         public int ID { get; set; }

@@ -5,7 +5,7 @@ using System.Xml.Serialization;
 
 namespace Model
 {
-    public class B_IMPORT_MANAGE_METADATE
+    public class B_IMPORT_MANAGE_METADATA
     {
 
 
